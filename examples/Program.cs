@@ -32,6 +32,7 @@ namespace ReportViewer
                 {
                     Console.WriteLine("  parameter {0}, Section11 is {1}", bill.Parameter_CessIn.Name, bill.Section11.Name);
                 }
+                report.Dispose();
             }
         }
     }
