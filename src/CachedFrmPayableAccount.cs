@@ -60,9 +60,7 @@ namespace EvtaDor.BizPeri.Report.Reports
 
         public virtual string GetCustomizedCacheKey(global::CrystalDecisions.Shared.RequestContext request)
         {
-            string key = null;
-
-            return key;
+            return null;
         }
     }
 }
